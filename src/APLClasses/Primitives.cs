@@ -5,6 +5,9 @@ namespace APLClasses
 {
     public partial class Primitives : IDisposable
     {
+        private static ToTelsalin b;
+        private int d;
+
         static Primitives()
         {
             // Reading the loader's static field runs its static constructor before the bridge is
@@ -14,6 +17,8 @@ namespace APLClasses
             b = new ToTelsalin(System.Reflection.Assembly.GetExecutingAssembly(), "aplclasses3", "APLClasses.Primitives", 1, typeof(Primitives), default(string), default(string), default(TelsalinInterpreter));
             Init();
         }
+
+        public void Dispose() => b.Dispose(d);
 
         private int GetPtr() => d;
         private void Initialize() { }
