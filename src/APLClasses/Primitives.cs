@@ -14,7 +14,7 @@ namespace APLClasses
             // built below.
             _ = TelsalinLocalBridgeLoader.a;
             // The bridge must exist before Init runs, since Init follows it here.
-            b = new ToTelsalin(System.Reflection.Assembly.GetExecutingAssembly(), "aplclasses3", "APLClasses.Primitives", 1, typeof(Primitives), default(string), default(string), default(TelsalinInterpreter));
+            b = new ToTelsalin(System.Reflection.Assembly.GetExecutingAssembly(), "aplclasses3", "APLClasses.Primitives", 1, typeof(Primitives), null, null, null);
             Init();
         }
 
